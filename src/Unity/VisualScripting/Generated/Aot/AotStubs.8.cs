@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// method and every operator and generic instantiation its body references.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Pattern for each stub: declare typed nulls, apply the operator once so the typed

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the references they hold. Every method keeps its own Preserve for the same reason.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Method names follow the pattern type_operator, using the runtime's special names
