@@ -27,10 +27,12 @@ public class DelfinishManager : MonoBehaviour
     // Initialization
     private void Start()
     {
-        // Handlers are added but the InputActions are not enabled here, so they only fire if they
-        // are enabled somewhere else.
+        // Handlers are added and the InputActions enabled here, so a hammer press reaches
+        // HandleHammer.
         player1.hammerAction.performed += ctx => HandleHammer(player1);
         player2.hammerAction.performed += ctx => HandleHammer(player2);
+        player1.hammerAction.Enable();
+        player2.hammerAction.Enable();
 
         StartCoroutine(SpawnCharacters());
     }
