@@ -166,8 +166,8 @@ public class PhysicsTests : EngineTest
         Open("Delfinish");
         Engine.Step(Frame);
         GameObject prefab = Find<DelfinishManager>().characterPrefabs[2];
-        GameObject lower = UnityEngine.Object.Instantiate(prefab, new Vector3(-2f, 0f), Quaternion.identity);
         GameObject upper = UnityEngine.Object.Instantiate(prefab, new Vector3(-2f, 2f), Quaternion.identity);
+        GameObject lower = UnityEngine.Object.Instantiate(prefab, new Vector3(-2f, 0f), Quaternion.identity);
         Tap("<Keyboard>/space");
         Assert.True(upper == null);
         Assert.True(lower);
