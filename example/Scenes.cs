@@ -44,10 +44,7 @@ public static class Scenes
         controller.foamImageP1 = Add<Image>("FoamP1");
         controller.liquidImageP2 = Add<Image>("LiquidP2");
         controller.foamImageP2 = Add<Image>("FoamP2");
-        var panel = new GameObject("WinPanel");
-        panel.SetActive(false);
-        Engine.SetField(controller, "winUIPanel", panel);
-        Engine.SetField(controller, "winText", Add<TextMeshProUGUI>("WinText"));
+        WinPanel(controller);
     }
 
     private static void PuffPong()
@@ -61,10 +58,7 @@ public static class Scenes
         Box("End2", 4.75f, 0.5f, 6f).gameObject.AddComponent<PuffpongEnd>();
         Engine.SetField(manager, "scoreText1", Add<Text>("Score1"));
         Engine.SetField(manager, "scoreText2", Add<Text>("Score2"));
-        var panel = new GameObject("WinPanel");
-        panel.SetActive(false);
-        Engine.SetField(manager, "winUIPanel", panel);
-        Engine.SetField(manager, "winText", Add<TextMeshProUGUI>("WinText"));
+        WinPanel(manager);
     }
 
     private static void KiriOk()
@@ -104,6 +98,15 @@ public static class Scenes
         manager.spawnInterval = 2f;
         manager.minLifespan = 1.5f;
         manager.maxLifespan = 3f;
+    }
+
+    /// <summary>An inactive win panel and its text, set on the manager's private fields.</summary>
+    private static void WinPanel(MonoBehaviour manager)
+    {
+        var panel = new GameObject("WinPanel");
+        panel.SetActive(false);
+        Engine.SetField(manager, "winUIPanel", panel);
+        Engine.SetField(manager, "winText", Add<TextMeshProUGUI>("WinText"));
     }
 
     private static T Add<T>(string name) where T : Component, new() => new GameObject(name).AddComponent<T>();
