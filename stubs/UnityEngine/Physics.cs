@@ -84,7 +84,7 @@ namespace UnityEngine
         internal static void Step(float dt)
         {
             List<Collider2D> colliders = Colliders();
-            foreach (Rigidbody2D body in Engine.objects.Where(o => o.Live).SelectMany(o => o.components.OfType<Rigidbody2D>()).ToList())
+            foreach (Rigidbody2D body in Engine.Live<Rigidbody2D>())
             {
                 body.Integrate(dt);
                 foreach (Collider2D mine in colliders.Where(c => c.gameObject == body.gameObject))
@@ -113,7 +113,7 @@ namespace UnityEngine
         }
 
         private static List<Collider2D> Colliders() =>
-            Engine.objects.Where(o => o.Live).SelectMany(o => o.components.OfType<Collider2D>()).Where(c => c.enabled).ToList();
+            Engine.Live<Collider2D>().Where(c => c.enabled).ToList();
 
         /// <summary>
         /// Whether shape a touches shape b; if so, the normal and depth that push a out of b.
@@ -183,7 +183,7 @@ namespace UnityEngine
         {
             hitInfo = default;
             float nearest = float.PositiveInfinity;
-            foreach (BoxCollider box in Engine.objects.Where(o => o.Live).SelectMany(o => o.components.OfType<BoxCollider>()))
+            foreach (BoxCollider box in Engine.Live<BoxCollider>())
             {
                 float enter = float.NegativeInfinity, exit = float.PositiveInfinity;
                 for (int axis = 0; axis < 3; axis++)
