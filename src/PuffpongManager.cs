@@ -49,7 +49,7 @@ public class PuffpongManager : MonoBehaviour
             return;
         }
         Instance = this;
-        DontDestroyOnLoad(gameObject); // Persist across scenes
+        DontDestroyOnLoad(gameObject); // Persist across scenes until its game loads the next one
 
         // Initialize input actions
         controls = new PInput();
@@ -62,12 +62,13 @@ public class PuffpongManager : MonoBehaviour
 
     private void OnEnable()
     {
-        controls.Puffpong.Enable();
+        // A duplicate returns from Awake before it makes controls.
+        controls?.Puffpong.Enable();
     }
 
     private void OnDisable()
     {
-        controls.Puffpong.Disable();
+        controls?.Puffpong.Disable();
     }
 
     private void MovePaddle(Transform paddle, ref bool movingUp)
@@ -142,6 +143,7 @@ public class PuffpongManager : MonoBehaviour
     }
     public void Player1Scored()
     {
+        if (isGameOver) return;
         player1Score++;
         Debug.Log("Player 1 Scored! Total: " + player1Score);
         scoreText1.text = player1Score.ToString();
@@ -153,6 +155,7 @@ public class PuffpongManager : MonoBehaviour
     
     public void Player2Scored()
     {
+        if (isGameOver) return;
         player2Score++;
         Debug.Log("Player 2 Scored! Total: " + player2Score);
         scoreText2.text = player2Score.ToString();
@@ -175,5 +178,7 @@ public class PuffpongManager : MonoBehaviour
     {
         yield return new WaitForSeconds(winUIDelay);
         UnityEngine.SceneManagement.SceneManager.LoadScene(nextSceneName);
+        // The balls and paddles it drives go with this scene, so the manager goes too.
+        Destroy(gameObject);
     }
 }

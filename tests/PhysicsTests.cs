@@ -59,10 +59,13 @@ public class PhysicsTests : EngineTest
     }
 
     [Fact]
-    public void PuffPong_BallMeetingAnEndScoresForItsOwner_AndTenPointsWin()
+    public void PuffPong_BallMeetingAnEndScoresForItsOwner_AndTenPointsWinOnce_ThenTheManagerLeavesWithItsScene()
     {
         Open("PuffPong");
+        PuffpongManager first = PuffpongManager.Instance;
+        new GameObject("PuffpongManager").AddComponent<PuffpongManager>();
         Engine.Step(Frame);
+        Assert.Same(first, PuffpongManager.Instance);
         Rigidbody2D ball1 = Named("Ball1").GetComponent<Rigidbody2D>(), ball2 = Named("Ball2").GetComponent<Rigidbody2D>();
         ball2.position = ball2.velocity = Vector2.zero;
         ball1.position = new Vector2(4f, 2.5f);
@@ -73,6 +76,8 @@ public class PhysicsTests : EngineTest
         Assert.True(ball1.velocity.x < 0f);
 
         for (int i = 0; i < 9; i++) PuffpongManager.Instance.Player1Scored();
+        PuffpongManager.Instance.Player1Scored();
+        Assert.Equal("10", Named("Score1").GetComponent<Text>().text);
         Assert.True(Named("WinPanel").activeSelf);
         Assert.Equal("Player 1 Wins!", Named("WinText").GetComponent<TextMeshProUGUI>().text);
         ball1.velocity = Vector2.zero;
@@ -82,6 +87,7 @@ public class PhysicsTests : EngineTest
         Assert.Equal("PuffPong", SceneManager.GetActiveScene().name);
         Wait(0.2f);
         Assert.Equal("KiriOk", SceneManager.GetActiveScene().name);
+        Assert.Empty(Errors);
     }
 
     [Fact]
