@@ -38,6 +38,7 @@ public class FillingGameController : MonoBehaviour
     private bool isFillingP2 = false;
     private Coroutine foamDrainRoutineP1;
     private Coroutine foamDrainRoutineP2;
+    private bool isGameOver = false;
 
     [SerializeField]
     private GameObject winUIPanel; // Panel with WIN! message
@@ -64,6 +65,15 @@ public class FillingGameController : MonoBehaviour
         // Assign input actions for Player 2
         inputActions.FillingGame.FillCupP2.performed += OnFillCupP2;
         inputActions.FillingGame.FillCupP2.canceled += OnFillCupP2Release;
+    }
+
+    private void OnDisable()
+    {
+        inputActions.FillingGame.FillCupP1.performed -= OnFillCupP1;
+        inputActions.FillingGame.FillCupP1.canceled -= OnFillCupP1Release;
+        inputActions.FillingGame.FillCupP2.performed -= OnFillCupP2;
+        inputActions.FillingGame.FillCupP2.canceled -= OnFillCupP2Release;
+        inputActions.FillingGame.Disable();
     }
 
     void Update()
@@ -244,6 +254,8 @@ public class FillingGameController : MonoBehaviour
     // Declare Winner and Load Next Scene
     private void DeclareWinner(int playerNumber)
     {
+        if (isGameOver) return;
+        isGameOver = true;
         Debug.Log($"Player {playerNumber} wins!");
 
         // Show win panel if assigned
@@ -255,8 +267,7 @@ public class FillingGameController : MonoBehaviour
             winText.text = $"Player {playerNumber} Wins!";
         }
 
-        // Turns off the pouring input, but Update keeps running and can call this again, which
-        // starts another delayed scene load.
+        // Turns off the pouring input; Update keeps running, but a second call returns above.
         inputActions.FillingGame.Disable();
 
         // Load the next scene after a delay
