@@ -23,14 +23,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// instantiation reachable ahead of time. If this line were removed, a graph that calls
 			// the operator through this invoker would have no matching generic code when there is
 			// no JIT.
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a29 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
 			// The typed call passes one argument per generic parameter, which makes the strongly
 			// typed Invoke path reachable for this instantiation.
-			__a29.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null, default(global::UnityEngine.Object));
 			// With only the target argument, overload resolution cannot pick the typed overload
 			// above, so this reaches a different Invoke overload. Both calls are needed so that
 			// both paths survive stripping.
-			__a29.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -49,13 +49,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The instantiation here has three type arguments (two operands and a bool result).
 			// That is a different closed generic type from the one-argument existence stub, so it
 			// has to be named separately.
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a34 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
 			// Both operands are given as default values to match the three-parameter signature,
 			// which keeps the typed Invoke path for this instantiation.
-			__a34.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
 			// As in the existence stub, the single-argument call reaches the other Invoke
 			// overload, so that path is kept too.
-			__a34.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -72,10 +72,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool notEqual = arg0 != arg1;
 			// The generic arguments are the same as in the equality stub. Repeating them does no
 			// harm and keeps each stub complete on its own.
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a35 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a35.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
 			// The untyped overload is referenced again, matching the pattern used in every stub.
-			__a35.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -89,9 +89,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			// The existence test is used here to check whether a component still exists.
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a38 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a38.Invoke(null, default(global::UnityEngine.Object));
-			__a38.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -102,9 +102,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Equality follows the same rules as in the earlier stubs. The result is discarded,
 			// and only the reference to the operator matters.
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a43 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a43.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a43.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg1 = null;
 			// The inequality stub for this type mirrors the earlier one line for line.
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a44 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a44.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a44.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -130,9 +130,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Existence is checked through the UnityEngine.Object conversion, so a handler that
 			// has been destroyed reads as false.
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a47 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a47.Invoke(null, default(global::UnityEngine.Object));
-			__a47.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -141,9 +141,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a52 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a52.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a52.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -152,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a53 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a53.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a53.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a56 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a56.Invoke(null, default(global::UnityEngine.Object));
-			__a56.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a61 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a61.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a61.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -187,9 +187,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a62 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a62.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a62.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -202,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			// As before, the conversion returns false for null or destroyed objects.
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a65 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a65.Invoke(null, default(global::UnityEngine.Object));
-			__a65.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a70 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a70.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a70.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a71 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a71.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a71.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			// The existence test works the same way as for the game components above.
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a74 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a74.Invoke(null, default(global::UnityEngine.Object));
-			__a74.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a79 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a79.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a79.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -261,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a80 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a80.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a80.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a83 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a83.Invoke(null, default(global::UnityEngine.Object));
-			__a83.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -285,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a88 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a88.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a88.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -296,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a89 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a89.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a89.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			// An asset reference that is null or destroyed makes this conversion return false.
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a92 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a92.Invoke(null, default(global::UnityEngine.Object));
-			__a92.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -322,9 +322,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a97 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a97.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a97.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -333,9 +333,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a98 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a98.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a98.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -346,9 +346,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a101 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a101.Invoke(null, default(global::UnityEngine.Object));
-			__a101.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -357,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a106 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a106.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a106.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -368,9 +368,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a107 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a107.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a107.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -383,9 +383,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			// The existence check tells a graph whether a button is still alive before it is used.
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a110 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a110.Invoke(null, default(global::UnityEngine.Object));
-			__a110.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg1 = null;
 			// Button equality uses Unity's overloaded operator, so a destroyed button equals null.
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a115 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a115.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a115.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -406,9 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a116 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a116.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a116.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a119 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a119.Invoke(null, default(global::UnityEngine.Object));
-			__a119.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a124 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a124.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a124.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a125 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a125.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a125.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a128 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a128.Invoke(null, default(global::UnityEngine.Object));
-			__a128.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a133 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a133.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a133.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -477,9 +477,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a134 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a134.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a134.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -490,9 +490,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a137 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a137.Invoke(null, default(global::UnityEngine.Object));
-			__a137.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -501,9 +501,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a142 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a142.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a142.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -512,9 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a143 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a143.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a143.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a146 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a146.Invoke(null, default(global::UnityEngine.Object));
-			__a146.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a151 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a151.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a151.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -547,9 +547,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a152 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a152.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a152.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -560,9 +560,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a155 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a155.Invoke(null, default(global::UnityEngine.Object));
-			__a155.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -571,9 +571,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a160 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a160.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a160.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -582,9 +582,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a161 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a161.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a161.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -596,9 +596,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a164 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a164.Invoke(null, default(global::UnityEngine.Object));
-			__a164.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a169 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a169.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a169.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -618,9 +618,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a170 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a170.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a170.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -631,9 +631,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a173 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a173.Invoke(null, default(global::UnityEngine.Object));
-			__a173.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -642,9 +642,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a178 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a178.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a178.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -653,9 +653,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a179 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a179.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a179.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -666,9 +666,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			global::UnityEngine.Object arg0 = null;
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a182 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a182.Invoke(null, default(global::UnityEngine.Object));
-			__a182.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -677,9 +677,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a187 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a187.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a187.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -688,9 +688,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg0 = null;
 			global::UnityEngine.Object arg1 = null;
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a188 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a188.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a188.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -704,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is the existence conversion for the grid layout. The rules for null and
 			// destroyed objects are the same as above.
 			bool exists = arg0;
-			StaticFunctionInvoker<global::UnityEngine.Object, bool> __a191 = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
-			__a191.Invoke(null, default(global::UnityEngine.Object));
-			__a191.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -717,9 +717,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is the equality operator for the grid layout, which is referenced only to keep
 			// it.
 			bool equal = arg0 == arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a196 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a196.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a196.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -729,9 +729,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			global::UnityEngine.Object arg1 = null;
 			// This is the inequality operator for the grid layout, which completes its trio.
 			bool notEqual = arg0 != arg1;
-			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> __a197 = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
-			__a197.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
-			__a197.Invoke(null);
+			StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<global::UnityEngine.Object, global::UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, default(global::UnityEngine.Object), default(global::UnityEngine.Object));
+			invoker.Invoke(null);
 		}
     }
 }

@@ -37,14 +37,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// returning bool), not the derived component type, because the invoker is instantiated
 			// for the method as declared. A different argument list would preserve a different,
 			// unused instantiation.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The invoker is built with a null method, so this call is never meant to run; it only
 			// has to exist for the AOT compiler. Both the typed two-argument overload and the
 			// parameterless overload are referenced so either dispatch path stays compiled.
-			staticFunctionInvokerR12.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
 			// The parameterless Invoke is a separate overload from the one above; both are kept so
 			// graphs that call through either form find compiled code.
-			staticFunctionInvokerR12.Invoke(null);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -55,9 +55,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR16.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR16.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		/// <summary>
 		/// The implicit conversion stubs cover the bool conversion UnityEngine.Object defines,
@@ -75,9 +75,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// A single-argument invoker matches the conversion's one Object parameter and bool
 			// result; it must not reuse the two-argument invoker shape used by the equality stubs.
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR22 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR22.Invoke(null, arg0);
-			staticFunctionInvokerR22.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR26.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR26.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -101,9 +101,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR30.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR30.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_XR_TrackedPoseDriver_op_Implicit()
@@ -112,9 +112,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR36 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR36.Invoke(null, arg0);
-			staticFunctionInvokerR36.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR40.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR40.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR44.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR44.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_UI_InputSystemUIInputModule_op_Implicit()
@@ -149,9 +149,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR50.Invoke(null, arg0);
-			staticFunctionInvokerR50.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -162,9 +162,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR54.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR54.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -175,9 +175,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR58 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR58.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR58.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_UI_MultiplayerEventSystem_op_Implicit()
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR64 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR64.Invoke(null, arg0);
-			staticFunctionInvokerR64.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -199,9 +199,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR68 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR68.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR68.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR72 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR72.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR72.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_UI_TrackedDeviceRaycaster_op_Implicit()
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR78 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR78.Invoke(null, arg0);
-			staticFunctionInvokerR78.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR82 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR82.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR82.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -249,9 +249,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR86 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR86.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR86.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_UI_VirtualMouseInput_op_Implicit()
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR92 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR92.Invoke(null, arg0);
-			staticFunctionInvokerR92.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -273,9 +273,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR96 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR96.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR96.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -286,9 +286,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR100 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR100.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR100.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenButton_op_Implicit()
@@ -297,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR106 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR106.Invoke(null, arg0);
-			staticFunctionInvokerR106.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR110 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR110.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR110.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR114 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR114.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR114.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenControl_op_Implicit()
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR120 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR120.Invoke(null, arg0);
-			staticFunctionInvokerR120.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -347,9 +347,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR124 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR124.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR124.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR128 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR128.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR128.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_OnScreen_OnScreenStick_op_Implicit()
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR134 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR134.Invoke(null, arg0);
-			staticFunctionInvokerR134.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR138 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR138.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR138.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -397,9 +397,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR142 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR142.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR142.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_InputSystem_EnhancedTouch_TouchSimulation_op_Implicit()
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR148 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR148.Invoke(null, arg0);
-			staticFunctionInvokerR148.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -421,9 +421,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR152 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR152.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR152.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -434,9 +434,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR156 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR156.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR156.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		/// <summary>
 		/// The TextMeshPro stubs follow the same pattern as the input stubs above, so a new
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR162 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR162.Invoke(null, arg0);
-			staticFunctionInvokerR162.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR166 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR166.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR166.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR170 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR170.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR170.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshPro_op_Implicit()
@@ -487,9 +487,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR176 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR176.Invoke(null, arg0);
-			staticFunctionInvokerR176.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR180 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR180.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR180.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -524,9 +524,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR184 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR184.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR184.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR190 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR190.Invoke(null, arg0);
-			staticFunctionInvokerR190.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR194 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR194.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR194.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -561,9 +561,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR198 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR198.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR198.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Asset_op_Implicit()
@@ -572,9 +572,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR204 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR204.Invoke(null, arg0);
-			staticFunctionInvokerR204.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR208 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR208.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR208.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -598,9 +598,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR212 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR212.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR212.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
@@ -609,9 +609,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR218 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR218.Invoke(null, arg0);
-			staticFunctionInvokerR218.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -622,9 +622,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR222 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR222.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR222.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR226 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR226.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR226.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_Dropdown_op_Implicit()
@@ -646,9 +646,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR232 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR232.Invoke(null, arg0);
-			staticFunctionInvokerR232.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR236 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR236.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR236.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -672,9 +672,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR240 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR240.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR240.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_FontAsset_op_Implicit()
@@ -683,9 +683,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR246 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR246.Invoke(null, arg0);
-			staticFunctionInvokerR246.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -696,9 +696,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR250 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR250.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR250.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -709,9 +709,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR254 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR254.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR254.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TMPro_TMP_InputField_op_Implicit()
@@ -720,9 +720,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = (bool)(arg0);
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvokerR260 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR260.Invoke(null, arg0);
-			staticFunctionInvokerR260.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -733,9 +733,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 == arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR264 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR264.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR264.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -746,9 +746,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool value;
 			value = arg0 != arg1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvokerR268 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			staticFunctionInvokerR268.Invoke(null, arg0, arg1);
-			staticFunctionInvokerR268.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, arg0, arg1);
+			staticFunctionInvoker.Invoke(null);
 		}
 	}
 
