@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             // Both Invoke overloads are referenced so that each gets compiled for this
             // instantiation. This one passes the operand along with the first argument.
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             // This is the second Invoke overload, called with just the first argument. Removing
             // either call can leave that overload without native code for this instantiation.
             fInvoker1.Invoke(null);
@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operator takes two inputs and returns a bool, so the three-argument
             // StaticFunctionInvoker is the instantiation that has to exist.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         /// <summary>
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // For two null operands this gives false.
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         /// <summary>
@@ -80,7 +80,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         /// <summary>
@@ -113,7 +113,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         /// <summary>
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         /// <summary>
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -237,7 +237,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -392,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -402,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -411,7 +411,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -421,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -440,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         /// <summary>
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         /// <summary>
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -555,7 +555,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -593,7 +593,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object obj = null;
             _ = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> fInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker1.Invoke(null, (object)obj);
+            fInvoker1.Invoke(null, obj);
             fInvoker1.Invoke(null);
         }
         [Preserve]
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x == y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
         [Preserve]
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = null;
             _ = x != y;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> fInvoker2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            fInvoker2.Invoke(null, (object)x, (object)y);
+            fInvoker2.Invoke(null, x, y);
             fInvoker2.Invoke(null);
         }
     }

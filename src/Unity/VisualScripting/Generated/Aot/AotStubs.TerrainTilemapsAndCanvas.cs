@@ -25,11 +25,11 @@ namespace Unity.VisualScripting.Generated.Aot
         	// have no side effects. The calls they make only need to exist in compiled code.
         	UnityEngine.PhysicsMaterial2D unused0 = default(UnityEngine.PhysicsMaterial2D);
         	UnityEngine.PhysicsMaterial2D unused1 = default(UnityEngine.PhysicsMaterial2D);
-        	// The cast on the right-hand side makes the compiler pick the (UnityEngine.Object,
+        	// The compiler binds this comparison to the (UnityEngine.Object,
         	// UnityEngine.Object) inequality operator. The comparison must appear in compiled code
         	// so the linker sees a direct reference and keeps the operator. Both operands are null
         	// here, so the result is false; it is discarded.
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	// The invoker is built with the operator's declared parameter types
         	// (UnityEngine.Object, UnityEngine.Object, System.Boolean), not PhysicsMaterial2D. An
@@ -37,10 +37,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	// compiled code. The argument list must match what a graph asks for exactly; swapping
         	// in the derived type would produce a different instantiation.
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	// Each argument is cast to UnityEngine.Object so the call binds to the typed overload
-        	// for this closed generic. Without the casts the arguments would still be
-        	// PhysicsMaterial2D, and the call could bind to a different overload.
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	// This calls the second Invoke overload, which takes no typed arguments. The overload
         	// with typed arguments and this one are separate methods and need separate compiled
         	// code, so both calls must stay. Removing either can leave a graph without code for
@@ -64,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	// The truth test takes one UnityEngine.Object and returns bool, so this invoker has
         	// two type arguments, unlike the three used for equality and inequality.
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
     	}
 
@@ -79,10 +76,10 @@ namespace Unity.VisualScripting.Generated.Aot
         	UnityEngine.SpriteMask unused1 = default(UnityEngine.SpriteMask);
         	// Both operands are null, so the engine's equality returns true; the value is not
         	// used.
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -94,15 +91,15 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.SpriteMask unused0 = default(UnityEngine.SpriteMask);
         	UnityEngine.SpriteMask unused1 = default(UnityEngine.SpriteMask);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
         /// <summary>
-        /// Terrain references are cast up to UnityEngine.Object, so these three stubs keep the
+        /// Terrain references are taken as UnityEngine.Object, so these three stubs keep the
         /// base-class operators rather than any Terrain member.
         /// </summary>
         [Preserve]
@@ -112,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -121,10 +118,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Terrain unused0 = default(UnityEngine.Terrain);
         	UnityEngine.Terrain unused1 = default(UnityEngine.Terrain);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -133,10 +130,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Terrain unused0 = default(UnityEngine.Terrain);
         	UnityEngine.Terrain unused1 = default(UnityEngine.Terrain);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -151,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -160,10 +157,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tree unused0 = default(UnityEngine.Tree);
         	UnityEngine.Tree unused1 = default(UnityEngine.Tree);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -172,16 +169,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tree unused0 = default(UnityEngine.Tree);
         	UnityEngine.Tree unused1 = default(UnityEngine.Tree);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
         /// <summary>
         /// TerrainData is an asset type, not a component. The same UnityEngine.Object operators
-        /// apply because the casts reach the base class.
+        /// apply because TerrainData derives from it.
         /// </summary>
         [Preserve]
         public static void UnityEngine_TerrainData_op_Implicit()
@@ -190,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -199,10 +196,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.TerrainData unused0 = default(UnityEngine.TerrainData);
         	UnityEngine.TerrainData unused1 = default(UnityEngine.TerrainData);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -211,10 +208,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.TerrainData unused0 = default(UnityEngine.TerrainData);
         	UnityEngine.TerrainData unused1 = default(UnityEngine.TerrainData);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -229,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -238,10 +235,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.TerrainLayer unused0 = default(UnityEngine.TerrainLayer);
         	UnityEngine.TerrainLayer unused1 = default(UnityEngine.TerrainLayer);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -250,10 +247,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.TerrainLayer unused0 = default(UnityEngine.TerrainLayer);
         	UnityEngine.TerrainLayer unused1 = default(UnityEngine.TerrainLayer);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -268,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -277,10 +274,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.TerrainCollider unused0 = default(UnityEngine.TerrainCollider);
         	UnityEngine.TerrainCollider unused1 = default(UnityEngine.TerrainCollider);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -289,10 +286,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.TerrainCollider unused0 = default(UnityEngine.TerrainCollider);
         	UnityEngine.TerrainCollider unused1 = default(UnityEngine.TerrainCollider);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -306,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -315,10 +312,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.TextMesh unused0 = default(UnityEngine.TextMesh);
         	UnityEngine.TextMesh unused1 = default(UnityEngine.TextMesh);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -327,10 +324,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.TextMesh unused0 = default(UnityEngine.TextMesh);
         	UnityEngine.TextMesh unused1 = default(UnityEngine.TextMesh);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -344,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -353,10 +350,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Font unused0 = default(UnityEngine.Font);
         	UnityEngine.Font unused1 = default(UnityEngine.Font);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -365,10 +362,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Font unused0 = default(UnityEngine.Font);
         	UnityEngine.Font unused1 = default(UnityEngine.Font);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -383,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -392,10 +389,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.GridBrushBase unused0 = default(UnityEngine.GridBrushBase);
         	UnityEngine.GridBrushBase unused1 = default(UnityEngine.GridBrushBase);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -404,10 +401,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.GridBrushBase unused0 = default(UnityEngine.GridBrushBase);
         	UnityEngine.GridBrushBase unused1 = default(UnityEngine.GridBrushBase);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -422,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -431,10 +428,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.Tile unused0 = default(UnityEngine.Tilemaps.Tile);
         	UnityEngine.Tilemaps.Tile unused1 = default(UnityEngine.Tilemaps.Tile);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -443,16 +440,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.Tile unused0 = default(UnityEngine.Tilemaps.Tile);
         	UnityEngine.Tilemaps.Tile unused1 = default(UnityEngine.Tilemaps.Tile);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
         /// <summary>
         /// TileBase stubs sit next to the Tile stubs and use the same operators through the same
-        /// base-class cast.
+        /// base class.
         /// </summary>
         [Preserve]
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
@@ -461,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -470,10 +467,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.TileBase unused0 = default(UnityEngine.Tilemaps.TileBase);
         	UnityEngine.Tilemaps.TileBase unused1 = default(UnityEngine.Tilemaps.TileBase);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -482,10 +479,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.TileBase unused0 = default(UnityEngine.Tilemaps.TileBase);
         	UnityEngine.Tilemaps.TileBase unused1 = default(UnityEngine.Tilemaps.TileBase);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -499,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -508,10 +505,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.Tilemap unused0 = default(UnityEngine.Tilemaps.Tilemap);
         	UnityEngine.Tilemaps.Tilemap unused1 = default(UnityEngine.Tilemaps.Tilemap);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -520,10 +517,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.Tilemap unused0 = default(UnityEngine.Tilemaps.Tilemap);
         	UnityEngine.Tilemaps.Tilemap unused1 = default(UnityEngine.Tilemaps.Tilemap);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -538,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -547,10 +544,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.TilemapRenderer unused0 = default(UnityEngine.Tilemaps.TilemapRenderer);
         	UnityEngine.Tilemaps.TilemapRenderer unused1 = default(UnityEngine.Tilemaps.TilemapRenderer);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -559,10 +556,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.TilemapRenderer unused0 = default(UnityEngine.Tilemaps.TilemapRenderer);
         	UnityEngine.Tilemaps.TilemapRenderer unused1 = default(UnityEngine.Tilemaps.TilemapRenderer);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -576,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -585,10 +582,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.TilemapCollider2D unused0 = default(UnityEngine.Tilemaps.TilemapCollider2D);
         	UnityEngine.Tilemaps.TilemapCollider2D unused1 = default(UnityEngine.Tilemaps.TilemapCollider2D);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -597,10 +594,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Tilemaps.TilemapCollider2D unused0 = default(UnityEngine.Tilemaps.TilemapCollider2D);
         	UnityEngine.Tilemaps.TilemapCollider2D unused1 = default(UnityEngine.Tilemaps.TilemapCollider2D);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -615,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -624,10 +621,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.CanvasGroup unused0 = default(UnityEngine.CanvasGroup);
         	UnityEngine.CanvasGroup unused1 = default(UnityEngine.CanvasGroup);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -636,10 +633,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.CanvasGroup unused0 = default(UnityEngine.CanvasGroup);
         	UnityEngine.CanvasGroup unused1 = default(UnityEngine.CanvasGroup);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -653,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -662,10 +659,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.CanvasRenderer unused0 = default(UnityEngine.CanvasRenderer);
         	UnityEngine.CanvasRenderer unused1 = default(UnityEngine.CanvasRenderer);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -674,10 +671,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.CanvasRenderer unused0 = default(UnityEngine.CanvasRenderer);
         	UnityEngine.CanvasRenderer unused1 = default(UnityEngine.CanvasRenderer);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -691,7 +688,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -700,10 +697,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Canvas unused0 = default(UnityEngine.Canvas);
         	UnityEngine.Canvas unused1 = default(UnityEngine.Canvas);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -712,10 +709,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.Canvas unused0 = default(UnityEngine.Canvas);
         	UnityEngine.Canvas unused1 = default(UnityEngine.Canvas);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -730,7 +727,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -739,10 +736,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.UIElements.PanelSettings unused0 = default(UnityEngine.UIElements.PanelSettings);
         	UnityEngine.UIElements.PanelSettings unused1 = default(UnityEngine.UIElements.PanelSettings);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -751,10 +748,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.UIElements.PanelSettings unused0 = default(UnityEngine.UIElements.PanelSettings);
         	UnityEngine.UIElements.PanelSettings unused1 = default(UnityEngine.UIElements.PanelSettings);
-        	bool unused2 = unused0 != (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 != unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 
@@ -768,7 +765,7 @@ namespace Unity.VisualScripting.Generated.Aot
         	bool unused1 = (bool)unused0;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0);
+        	p0Invoker.Invoke(null, unused0);
         	p0Invoker.Invoke(null);
 		}
 
@@ -777,10 +774,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
         	UnityEngine.UIElements.UIDocument unused0 = default(UnityEngine.UIElements.UIDocument);
         	UnityEngine.UIElements.UIDocument unused1 = default(UnityEngine.UIElements.UIDocument);
-        	bool unused2 = unused0 == (UnityEngine.Object)unused1;
+        	bool unused2 = unused0 == unused1;
 
         	var p0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-        	p0Invoker.Invoke(null, (UnityEngine.Object)unused0, (UnityEngine.Object)unused1);
+        	p0Invoker.Invoke(null, unused0, unused1);
         	p0Invoker.Invoke(null);
 		}
 

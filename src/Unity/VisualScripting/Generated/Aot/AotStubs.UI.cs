@@ -29,9 +29,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// and a bool result. Any other pair would make the build keep an invoker the graph
 			// never asks for, and leave the one it does need uncompiled.
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			// Casting the operand to object picks the Invoke overload that takes boxed arguments,
+			// The operand goes to the Invoke overload that takes boxed arguments,
 			// which is how a graph passes values it only knows at runtime.
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			// The call without operands binds to a different Invoke signature, so both are
 			// compiled for this instantiation. Keep both calls if either one is removed from the
 			// invoker.
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// declares it so that it stands alone if the other is deleted.
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The argument order follows the operator's parameters, left operand first.
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -62,7 +62,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// graph can call op_Inequality directly and that method needs its own compiled body.
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		/// <summary>
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -105,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		/// <summary>
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		/// <summary>
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -288,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		/// <summary>
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		/// <summary>
@@ -384,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -423,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -491,7 +491,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -500,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -510,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -520,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		/// <summary>
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -562,7 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -572,7 +572,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -582,7 +582,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -591,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p0 = null;
 			var o1 = (bool)p0;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0);
+			i0.Invoke(null, p0);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -601,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 == p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 		[Preserve]
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object p1 = null;
 			var o1 = p0 != p1;
 			var i0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			i0.Invoke(null, (object)p0, (object)p1);
+			i0.Invoke(null, p0, p1);
 			i0.Invoke(null);
 		}
 	}
