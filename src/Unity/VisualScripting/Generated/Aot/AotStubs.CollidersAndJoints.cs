@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BoxCollider_op_Implicit()
 		{
 			UnityEngine.BoxCollider arg0 = default(UnityEngine.BoxCollider);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			// The generic arguments are UnityEngine.Object and Boolean because the operator's
 			// parameter is declared as UnityEngine.Object, not BoxCollider. Every reference-type
 			// stub of this kind therefore builds the same invoker shape, and only the declared
@@ -38,8 +38,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// BoxCollider is involved.
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// This binds to UnityEngine.Object's equality operator, which treats two nulls as
-			// equal. With both arguments at their defaults, gen_test is true.
-			bool gen_test = arg0 == arg1;
+			// equal. With both arguments at their defaults, result is true.
+			bool result = arg0 == arg1;
 			// Equality and inequality share this three-argument invoker shape: Object, Object,
 			// returning Boolean.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -56,7 +56,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// This is the inequality operator from UnityEngine.Object. For two null defaults it
 			// gives false, the negation of the equality stub above.
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The SphereCollider stubs repeat the BoxCollider pattern. Only the declared type of
 			// arg0 changes, and the invokers are identical.
 			UnityEngine.SphereCollider arg0 = default(UnityEngine.SphereCollider);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.SphereCollider arg0 = default(UnityEngine.SphereCollider);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.SphereCollider arg0 = default(UnityEngine.SphereCollider);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// equality still come from UnityEngine.Object, so the stub shapes match the collider
 			// ones.
 			UnityEngine.ConstantForce arg0 = default(UnityEngine.ConstantForce);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.ConstantForce arg0 = default(UnityEngine.ConstantForce);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.ConstantForce arg0 = default(UnityEngine.ConstantForce);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// only keeps the members it references, and all of them resolve to the same
 			// UnityEngine.Object operators.
 			UnityEngine.Joint arg0 = default(UnityEngine.Joint);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -149,7 +149,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Joint arg0 = default(UnityEngine.Joint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Joint arg0 = default(UnityEngine.Joint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The HingeJoint, SpringJoint, FixedJoint, CharacterJoint and ConfigurableJoint stubs
 			// follow the same three-part pattern as Joint.
 			UnityEngine.HingeJoint arg0 = default(UnityEngine.HingeJoint);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.HingeJoint arg0 = default(UnityEngine.HingeJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.HingeJoint arg0 = default(UnityEngine.HingeJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpringJoint_op_Implicit()
 		{
 			UnityEngine.SpringJoint arg0 = default(UnityEngine.SpringJoint);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.SpringJoint arg0 = default(UnityEngine.SpringJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.SpringJoint arg0 = default(UnityEngine.SpringJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FixedJoint_op_Implicit()
 		{
 			UnityEngine.FixedJoint arg0 = default(UnityEngine.FixedJoint);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.FixedJoint arg0 = default(UnityEngine.FixedJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.FixedJoint arg0 = default(UnityEngine.FixedJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CharacterJoint_op_Implicit()
 		{
 			UnityEngine.CharacterJoint arg0 = default(UnityEngine.CharacterJoint);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CharacterJoint arg0 = default(UnityEngine.CharacterJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CharacterJoint arg0 = default(UnityEngine.CharacterJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_ConfigurableJoint_op_Implicit()
 		{
 			UnityEngine.ConfigurableJoint arg0 = default(UnityEngine.ConfigurableJoint);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.ConfigurableJoint arg0 = default(UnityEngine.ConfigurableJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.ConfigurableJoint arg0 = default(UnityEngine.ConfigurableJoint);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// UnityEngine.Object. A default hit carries no collider, so it tests false. For
 			// example, default(RaycastHit2D) as a condition skips the branch, just as a ray that
 			// hit nothing would.
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			// RaycastHit2D is a struct, so this invoker's first type argument is the struct itself
 			// rather than UnityEngine.Object. Under ahead-of-time compilation, a generic
 			// instantiation over a value type is compiled on its own and cannot reuse the code
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the ones on UnityEngine.Object. The invoker arguments are the same as for the 3D
 			// types.
 			UnityEngine.Rigidbody2D arg0 = default(UnityEngine.Rigidbody2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -368,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Rigidbody2D arg0 = default(UnityEngine.Rigidbody2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Rigidbody2D arg0 = default(UnityEngine.Rigidbody2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -392,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// shapes. A new 2D collider type would need the same three methods to be kept in the
 			// same way.
 			UnityEngine.Collider2D arg0 = default(UnityEngine.Collider2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -403,7 +403,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Collider2D arg0 = default(UnityEngine.Collider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -414,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Collider2D arg0 = default(UnityEngine.Collider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// CustomCollider2D needs nothing beyond the shared UnityEngine.Object operators, like
 			// the other 2D colliders.
 			UnityEngine.CustomCollider2D arg0 = default(UnityEngine.CustomCollider2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CustomCollider2D arg0 = default(UnityEngine.CustomCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CustomCollider2D arg0 = default(UnityEngine.CustomCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CircleCollider2D_op_Implicit()
 		{
 			UnityEngine.CircleCollider2D arg0 = default(UnityEngine.CircleCollider2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CircleCollider2D arg0 = default(UnityEngine.CircleCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -480,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CircleCollider2D arg0 = default(UnityEngine.CircleCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CapsuleCollider2D_op_Implicit()
 		{
 			UnityEngine.CapsuleCollider2D arg0 = default(UnityEngine.CapsuleCollider2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CapsuleCollider2D arg0 = default(UnityEngine.CapsuleCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -512,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CapsuleCollider2D arg0 = default(UnityEngine.CapsuleCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EdgeCollider2D_op_Implicit()
 		{
 			UnityEngine.EdgeCollider2D arg0 = default(UnityEngine.EdgeCollider2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EdgeCollider2D arg0 = default(UnityEngine.EdgeCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -544,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.EdgeCollider2D arg0 = default(UnityEngine.EdgeCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -554,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BoxCollider2D_op_Implicit()
 		{
 			UnityEngine.BoxCollider2D arg0 = default(UnityEngine.BoxCollider2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.BoxCollider2D arg0 = default(UnityEngine.BoxCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -576,7 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.BoxCollider2D arg0 = default(UnityEngine.BoxCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PolygonCollider2D_op_Implicit()
 		{
 			UnityEngine.PolygonCollider2D arg0 = default(UnityEngine.PolygonCollider2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.PolygonCollider2D arg0 = default(UnityEngine.PolygonCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -608,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.PolygonCollider2D arg0 = default(UnityEngine.PolygonCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -620,7 +620,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// CompositeCollider2D follows the same pattern. A null default tests false, equals
 			// another null, and is not unequal to it.
 			UnityEngine.CompositeCollider2D arg0 = default(UnityEngine.CompositeCollider2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -631,7 +631,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CompositeCollider2D arg0 = default(UnityEngine.CompositeCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -642,7 +642,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.CompositeCollider2D arg0 = default(UnityEngine.CompositeCollider2D);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			bool gen_test = arg0 != arg1;
+			bool result = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -654,7 +654,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Joint2D's true/false test reaches the UnityEngine.Object operator, the same as the
 			// 3D Joint stub, so the invoker is again Object to Boolean.
 			UnityEngine.Joint2D arg0 = default(UnityEngine.Joint2D);
-			bool gen_test = (bool)arg0;
+			bool result = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -667,7 +667,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// The equality operator from UnityEngine.Object gives true for the two null defaults,
 			// as in every equality stub in this class.
-			bool gen_test = arg0 == arg1;
+			bool result = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
